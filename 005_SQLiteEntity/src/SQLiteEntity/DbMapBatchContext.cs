@@ -1,0 +1,22 @@
+using SQLite;
+using SQLiteEntity;
+using SQLiteEntity.Models;
+using System.Collections.Concurrent;
+
+namespace SQLiteEntity
+{
+    public class DbMapBatchContext
+    {
+        public SymbolEntity SymbolMapItem;
+        public FileEntity FileItem;
+        public SymbolInfoEntity SymbolInfoItem;
+        public BatchState State;
+        public DbMapBatchContext()
+        {
+            SymbolMapItem = null;
+            FileItem = null;
+            SymbolInfoItem = null;
+            State = BatchState.Add;
+        }
+    }
+}

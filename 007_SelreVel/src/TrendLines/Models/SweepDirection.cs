@@ -1,0 +1,8 @@
+namespace SelreVel.TrendLines.Models
+{
+    public enum SweepDirection
+    {
+        Counterclockwise,
+        Clockwise
+    }
+}
