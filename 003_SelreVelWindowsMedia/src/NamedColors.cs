@@ -64,7 +64,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color BurlyWood
 		{
-			get { return FromArgb(255, 22, 184, 135); }
+			get { return FromArgb(255, 222, 184, 135); }
 		}
 
 		public static Android.Graphics.Color CadetBlue

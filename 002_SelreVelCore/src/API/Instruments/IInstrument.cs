@@ -1,0 +1,7 @@
+namespace SelreVel.Core.API.Instruments
+{
+	public interface IInstrument
+	{
+		string Symbol { get; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace SelreVel.Core.BaseCache.TimeSeries.DataManagers
+{
+	public class InstEntry
+	{
+	}
+}

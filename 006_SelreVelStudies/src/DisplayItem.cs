@@ -1,0 +1,11 @@
+using SelreVel.Windows.Media;
+
+namespace SelreVel.Studies
+{
+    public class DisplayItem
+    {
+        public bool UseDisplayColor { get; set; }
+
+        public ThemeColor DisplayColor { get; set; }
+    }
+}
