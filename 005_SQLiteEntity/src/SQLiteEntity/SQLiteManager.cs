@@ -197,7 +197,7 @@ namespace SQLiteEntity
                                     DbBatch bb = _dbMapBatch.GetDbBatch(
                                         Path.Combine(_dbFolder, sEntity.FileId.ToString() + DATABASE_EXTENSION),
                                         sEntity.FileId);
-                                    bb.EnqueueItem<BarEntity, DateEntity, GetBarsResponseMessage, object>(
+                                    bb.EnqueueItem(
                                         sEntity.SymbolId, null, null, object_barWidthType, BatchState.Remove);
                                     newBackCount = getBarsReq.ActualNumBack;
                                 }
@@ -506,7 +506,7 @@ namespace SQLiteEntity
                         // --> 1. Delete all same symbol and timeframe in SymbolInfo table.
                         if (getBarsResp.UpdateType == GetBarsUpdateType.REPLACE)
                         {
-                            dbBatch.EnqueueItem<BarEntity, DateEntity, GetBarsResponseMessage, object>(symbolId, null, null, null, BatchState.Remove);
+                            dbBatch.EnqueueItem(symbolId, null, null, null, BatchState.Remove);
                         }
                         else
                         {
@@ -540,7 +540,7 @@ namespace SQLiteEntity
 
                 _dbMapBatch.UpdateSymbolInfoEntity(infoEntity);
 
-                dbBatch.EnqueueItem<BarEntity, DateEntity, GetBarsResponseMessage, object>(symbolId, barEntity, timeGapEntity, getBarsResp, BatchState.Add);
+                dbBatch.EnqueueItem(symbolId, barEntity, timeGapEntity, getBarsResp, BatchState.Add);
                 if (needToWaitForComplete)
                     while (!dbBatch.IsComplete()) ;
             }
@@ -902,7 +902,7 @@ namespace SQLiteEntity
                             _aliasDateEntity.Columns["BarWidthType"], barWidthTypeByte,
                             _aliasDateEntity.Columns["BarDateTime"], barEntity.Last().BarDateTime));
 
-                        dbBatch.EnqueueItem<BarEntity, DateEntity, DbCommands, object>(
+                        dbBatch.EnqueueItem(
                             symbolEntity.SymbolId, null, null, dbCommands, BatchState.Execute);
 
                         symbolInfoEntity.BarCount = maxCacheBars;
