@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Newtonsoft.Json;
+using SelreVel.SQLiteEntity.Message;
+using SQLiteEntity;
+using Xunit;
+
+namespace Tests
+{
+    public class SQLiteTests : IDisposable
+    {
+        static readonly DateTime Day = new DateTime(2024, 5, 13, 0, 0, 0, DateTimeKind.Utc);
+
+        readonly string folder = Path.Combine(Path.GetTempPath(), "sqlitetests_" + Guid.NewGuid().ToString("N"));
+        readonly List<Tuple<TSSRequestMessage, WatcherDbInfo>> responses = new List<Tuple<TSSRequestMessage, WatcherDbInfo>>();
+        readonly SQLiteManager manager;
+
+        public SQLiteTests()
+        {
+            SQLiteManager.SetApplicationDataPath(folder);
+            manager = new SQLiteManager();
+            manager.RegisterResponseCallback((request, watcher) => responses.Add(Tuple.Create(request, watcher)));
+        }
+
+        public void Dispose()
+        {
+            manager.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        static GetBarsRequestMessage Request(string symbol, int numBack = 3)
+        {
+            return new GetBarsRequestMessage
+            {
+                RequestId = symbol + "-req",
+                Symbol = symbol,
+                BarType = (int)DbBarType.DAILY,
+                BarWidth = 1,
+                NumBack = numBack,
+                ActualNumBack = numBack,
+                RefDate = Day.AddDays(2),
+                ActualRefDate = Day.AddDays(2)
+            };
+        }
+
+        static GetBarsResponseMessage Response(int errCode = (int)TSSErrCode.SUCCESS)
+        {
+            return new GetBarsResponseMessage
+            {
+                ErrCode = errCode,
+                LastEditTime = new DateTime(2024, 5, 1, 0, 0, 0, DateTimeKind.Utc),
+                LastTimeUpdate = new DateTime(2024, 5, 15, 9, 0, 0, DateTimeKind.Utc),
+                Bars = Enumerable.Range(0, 3).Select(i => new TSSBarResponse
+                {
+                    D = Day.AddDays(i), O = 10 + i, H = 12 + i, L = 9 + i, C = 11 + i, V = 1000 * (i + 1), B = 600, S = 400, A = 5
+                }).ToList()
+            };
+        }
+
+        [Fact]
+        public void BarsAreStoredAndLookedUpByTime()
+        {
+            Assert.Null(manager.LookupLocalDB(Request("PTT")));
+            Assert.NotEqual("", manager.StoreDB(Request("PTT"), Response()));
+
+            DbStudyCache cache = manager.LookupLocalDB(Request("PTT"));
+            Assert.Equal(new[] { Day, Day.AddDays(1), Day.AddDays(2) }, cache.TimeSeries);
+            Assert.Equal(new[] { 11d, 12, 13 }, cache.CloseSeries);
+            Assert.Equal(new[] { 1000d, 2000, 3000 }, cache.VolumeSeries);
+            Assert.Equal(new DateTime(2024, 5, 15, 9, 0, 0), cache.LastTimeUpdate);
+
+            GetBarsRequestMessage startEnd = Request("PTT", 2);
+            startEnd.RequestType = RequestTypeEnum.StartEnd;
+            startEnd.StartDate = Day;
+            startEnd.EndDate = Day.AddDays(1);
+            Assert.Equal(new[] { 11d, 12 }, manager.LookupLocalDB(startEnd).CloseSeries);
+
+            Assert.Null(manager.LookupLocalDB(Request("PTT", 5)));
+        }
+
+        [Fact]
+        public void AnUnregisteredSymbolIsNotStored()
+        {
+            Assert.Equal("", manager.StoreDB(Request("PTT"), Response()));
+        }
+
+        [Fact]
+        public void DatesAdjustToTheStartOfTheirBar()
+        {
+            DateTime wednesday = new DateTime(2024, 5, 15, 13, 47, 30);
+            Assert.Equal(new DateTime(2024, 5, 15, 13, 47, 0), manager.AdjustDateTime(DbBarType.MINUTE, 1, wednesday));
+            Assert.Equal(new DateTime(2024, 5, 15, 13, 45, 0), manager.AdjustDateTime(DbBarType.MINUTE, 5, wednesday));
+            Assert.Equal(new DateTime(2024, 5, 15, 12, 0, 0), manager.AdjustDateTime(DbBarType.MINUTE, 120, wednesday));
+            Assert.Equal(new DateTime(2024, 5, 15), manager.AdjustDateTime(DbBarType.DAILY, 1, wednesday));
+            Assert.Equal(new DateTime(2024, 5, 13), manager.AdjustDateTime(DbBarType.WEEKLY, 1, wednesday));
+            Assert.Equal(new DateTime(2024, 5, 1), manager.AdjustDateTime(DbBarType.MONTHLY, 1, wednesday));
+            Assert.Equal(new DateTime(2024, 4, 1), manager.AdjustDateTime(DbBarType.QUARTERLY, 1, wednesday));
+            Assert.Equal(new DateTime(2024, 1, 1), manager.AdjustDateTime(DbBarType.YEARLY, 1, wednesday));
+            Assert.Equal(DateTime.MinValue, manager.AdjustDateTime(DbBarType.DAILY, 1, DateTime.MinValue));
+        }
+
+        [Fact]
+        public void MissingDataResponseInChunksIsStoredAndReported()
+        {
+            manager.LookupLocalDB(Request("PTT"));
+            string request = JsonConvert.SerializeObject(Request("PTT"));
+            manager.AddWatcher(new WatcherDbInfo { Request = Request("PTT") });
+            string response = JsonConvert.SerializeObject(Response((int)TSSErrCode.BAR_MISSING_DATA_N));
+
+            manager.HandleTSSResponse(request, response.Substring(0, 40), false);
+            Assert.Empty(responses);
+            manager.HandleTSSResponse(request, response.Substring(40), true);
+
+            Assert.Equal(2, responses.Count);
+            TSEExtendBar lastBar = Assert.IsType<LastTimeUpdateMessage>(responses[0].Item1).GetTSEExtendBar();
+            Assert.Equal("PTT", lastBar.Symbol);
+            Assert.Equal(Day.AddDays(2), lastBar.BarDateTime);
+            Assert.Equal(3000, lastBar.Volume);
+            Assert.True(responses[1].Item2.Success);
+            Assert.Equal(TSSErrCode.BAR_MISSING_DATA_N, ((GetBarsRequestMessage)responses[1].Item2.Request).ResponseTSSErrCode);
+            Assert.Equal(3, manager.LookupLocalDB(Request("PTT")).CloseSeries.Count);
+        }
+
+        [Fact]
+        public void AnErrorResponseIsReportedUnsuccessfulAndNotStored()
+        {
+            manager.LookupLocalDB(Request("PTT"));
+            manager.AddWatcher(new WatcherDbInfo { Request = Request("PTT") });
+            manager.HandleTSSResponse(JsonConvert.SerializeObject(Request("PTT")), JsonConvert.SerializeObject(Response((int)TSSErrCode.BAD_SYMBOL)), true);
+
+            Assert.False(Assert.Single(responses).Item2.Success);
+            Assert.Null(manager.LookupLocalDB(Request("PTT")));
+        }
+
+        [Fact]
+        public void LastEditTimesAreValidatedAndNamedSymbolsCleared()
+        {
+            Assert.Equal("", manager.PreValidateLastEditTime(false));
+            manager.LookupLocalDB(Request("PTT"));
+            manager.StoreDB(Request("PTT"), Response());
+
+            ValidateLastEditRequestMessage validate = JsonConvert.DeserializeObject<ValidateLastEditRequestMessage>(manager.PreValidateLastEditTime(true));
+            Assert.Equal("TimeSeries/ValidateLastEdit", validate.APIUrl);
+            Assert.True(validate.Snapshot);
+            Assert.Equal(new DateTime(2024, 5, 1), Assert.Single(validate.LastEditOfSymbols, pair => pair.Key == "PTT").Value);
+            Assert.Contains("Symbols:1 ", manager.GetStatInfo("TSE"));
+
+            validate.RequestId = "validate";
+            manager.HandleTSSResponse(JsonConvert.SerializeObject(validate), "{\"ClearSymbols\":[\"PTT\",\"PTT\"]}", true);
+            Assert.Equal("TSE Symbols:0 Timeframes:0 Files:1 Bars:0", manager.GetStatInfo("TSE"));
+            Assert.Equal("", manager.StoreDB(Request("PTT"), Response()));
+        }
+
+        [Fact]
+        public void OnlyTheNewestBarsAreKeptPastTheMaximum()
+        {
+            manager.LookupLocalDB(Request("PTT"));
+            manager.StoreDB(Request("PTT"), Response());
+            manager.QueryLocalDBStudyCache(Request("PTT"), false, true);
+            SQLiteManager.SetMaxBarsInCache(2);
+            try
+            {
+                manager.ClearDBIfExceedMaxBars();
+            }
+            finally
+            {
+                SQLiteManager.SetMaxBarsInCache(1500);
+            }
+
+            GetBarsRequestMessage all = Request("PTT", 2);
+            all.RequestType = RequestTypeEnum.StartEnd;
+            all.StartDate = DateTime.MinValue;
+            all.EndDate = Day.AddDays(9);
+            for (int i = 0; i < 100 && manager.QueryLocalDBStudyCache(all, false, false).CloseSeries.Count > 2; i++)
+                Thread.Sleep(20);
+            Assert.Equal(new[] { 12d, 13 }, manager.QueryLocalDBStudyCache(all, false, false).CloseSeries);
+            Assert.Contains("Bars:2", manager.GetStatInfo("TSE"));
+        }
+
+        [Fact]
+        public void ClearingTheChartCacheEmptiesTheFolderAndStartsAgain()
+        {
+            manager.LookupLocalDB(Request("PTT"));
+            manager.StoreDB(Request("PTT"), Response());
+            Assert.True(manager.ClearChartLocalCache());
+
+            Assert.IsType<TSSClearChartCacheRequestMessage>(Assert.Single(responses).Item1);
+            Assert.Single(Directory.GetFiles(Path.Combine(folder, "AspenDBSQLitePCL")));
+            Assert.Null(manager.LookupLocalDB(Request("PTT")));
+            Assert.NotEqual("", manager.StoreDB(Request("PTT"), Response()));
+        }
+
+        [Fact]
+        public void TheLeastRecentlyLookedUpUnwatchedSymbolIsDropped()
+        {
+            manager.Dispose();
+            SQLiteManager.SetMaxSymbolsInCache(2);
+            SQLiteManager manager2;
+            try
+            {
+                manager2 = new SQLiteManager();
+            }
+            finally
+            {
+                SQLiteManager.SetMaxSymbolsInCache(1000);
+            }
+            manager2.AddWatchingSymbol("AAA");
+            foreach (string symbol in new[] { "AAA", "BBB", "CCC" })
+                manager2.LookupLocalDB(Request(symbol));
+
+            Assert.NotEqual("", manager2.StoreDB(Request("AAA"), Response()));
+            Assert.Equal("", manager2.StoreDB(Request("BBB"), Response()));
+            Assert.NotEqual("", manager2.StoreDB(Request("CCC"), Response()));
+            manager2.Dispose();
+        }
+    }
+}
