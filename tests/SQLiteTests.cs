@@ -79,6 +79,29 @@ namespace Tests
             Assert.Equal(new[] { 11d, 12 }, manager.LookupLocalDB(startEnd).CloseSeries);
 
             Assert.Null(manager.LookupLocalDB(Request("PTT", 5)));
+
+            GetBarsResponseMessage corrected = Response();
+            corrected.Bars[2].C = 14;
+            manager.StoreDB(Request("PTT"), corrected);
+            manager.Dispose();
+            SQLiteManager reopened = new SQLiteManager();
+            Assert.Equal(new[] { 11d, 12, 14 }, reopened.LookupLocalDB(Request("PTT")).CloseSeries);
+            reopened.Dispose();
+        }
+
+        [Fact]
+        public void AnOlderDataFileGetsTheValueColumn()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "AspenDBSQLitePCL"));
+            using (SQLite.SQLiteConnection old = new SQLite.SQLiteConnection(Path.Combine(folder, "AspenDBSQLitePCL", "1.db")))
+            {
+                old.Execute("create table BBB (SI integer, BW integer, BD float, O float, H float, L float, C float, V float, B float, S float, A float, OI float)");
+                old.Execute("create unique index BBB_KEY on BBB (SI, BW, BD)");
+                old.Execute("create table DDD (SI integer, BW integer, BD float)");
+            }
+            manager.LookupLocalDB(Request("PTT"));
+            manager.StoreDB(Request("PTT"), Response());
+            Assert.Equal(new[] { 11d, 12, 13 }, manager.LookupLocalDB(Request("PTT")).CloseSeries);
         }
 
         [Fact]
@@ -194,10 +217,11 @@ namespace Tests
         }
 
         [Fact]
-        public void TheLeastRecentlyLookedUpUnwatchedSymbolIsDropped()
+        public void FilesHoldTheirShareOfSymbolsAndTheLeastRecentUnwatchedIsDropped()
         {
             manager.Dispose();
             SQLiteManager.SetMaxSymbolsInCache(2);
+            SQLiteManager.SetMaxSymbolsInFile(1);
             SQLiteManager manager2;
             try
             {
@@ -206,14 +230,15 @@ namespace Tests
             finally
             {
                 SQLiteManager.SetMaxSymbolsInCache(1000);
+                SQLiteManager.SetMaxSymbolsInFile(20);
             }
             manager2.AddWatchingSymbol("AAA");
             foreach (string symbol in new[] { "AAA", "BBB", "CCC" })
                 manager2.LookupLocalDB(Request(symbol));
 
-            Assert.NotEqual("", manager2.StoreDB(Request("AAA"), Response()));
+            Assert.EndsWith("1.db", manager2.StoreDB(Request("AAA"), Response()));
             Assert.Equal("", manager2.StoreDB(Request("BBB"), Response()));
-            Assert.NotEqual("", manager2.StoreDB(Request("CCC"), Response()));
+            Assert.EndsWith("3.db", manager2.StoreDB(Request("CCC"), Response()));
             manager2.Dispose();
         }
     }
