@@ -116,7 +116,7 @@ namespace SQLiteEntity
                 {
                     SymbolEntity leastRecent = _symbols.Values
                         .Where(item => !watchingSymbols.ContainsKey(DbUtilities.DecryptSymbol(item.EncryptSymbol)))
-                        .OrderBy(item => LastLookUped(item.SymbolId)).ThenBy(item => item.SymbolId).FirstOrDefault();
+                        .OrderBy(item => LastLookUpOf(item.SymbolId)).ThenBy(item => item.SymbolId).FirstOrDefault();
                     if (leastRecent == null)
                         break;
                     RemoveSymbol(leastRecent);
@@ -223,7 +223,7 @@ namespace SQLiteEntity
             }
         }
 
-        private DateTime LastLookUped(int symbolId)
+        private DateTime LastLookUpOf(int symbolId)
         {
             return _symbolInfos.Values.Where(item => item.SymbolId == symbolId).Select(item => item.LastLookUped).DefaultIfEmpty().Max();
         }
