@@ -48,8 +48,17 @@ namespace Tests
         public void DataRulesBadReadFallsBackToGlobalConfig()
         {
             XmlSerializer serializer = new XmlSerializer(typeof(DataRules));
-            DataRules rules = (DataRules)serializer.Deserialize(new StringReader("<DataRules><GapFill>maybe</GapFill></DataRules>"));
-            Assert.Equal(new DataRules(), rules);
+            UberMgr.Instance.GlobalConfig.GapFill = true;
+            try
+            {
+                DataRules rules = (DataRules)serializer.Deserialize(new StringReader("<DataRules><GapFill>false</GapFill><NoGap>maybe</NoGap></DataRules>"));
+                Assert.True(rules.GapFill);
+                Assert.Equal(new DataRules(), rules);
+            }
+            finally
+            {
+                UberMgr.Instance.GlobalConfig.GapFill = false;
+            }
         }
 
         [Fact]

@@ -105,6 +105,31 @@ namespace Tests
         }
 
         [Fact]
+        public void ForwardTimesOnlyExtendTheTimeSeries()
+        {
+            GetBarsResponseMessage withForward = Response();
+            withForward.TimeGap = new List<string> { "2024-05-16T00:00:00Z", "2024-05-17T00:00:00Z" };
+            manager.LookupLocalDB(Request("PTT"));
+            manager.StoreDB(Request("PTT"), withForward);
+
+            GetBarsRequestMessage request = Request("PTT");
+            request.ActualNumFwd = 2;
+            DbStudyCache cache = manager.LookupLocalDB(request);
+            Assert.Equal(Enumerable.Range(0, 5).Select(i => Day.AddDays(i)), cache.TimeSeries);
+            Assert.Equal(new[] { 11d, 12, 13 }, cache.CloseSeries);
+            LastTimeUpdateMessage lastTimeUpdate = new LastTimeUpdateMessage("last");
+            lastTimeUpdate.SetTSEExtendBar(request, cache);
+            Assert.Equal(Day.AddDays(2), lastTimeUpdate.GetTSEExtendBar().BarDateTime);
+            Assert.Equal(3000, lastTimeUpdate.GetTSEExtendBar().Volume);
+
+            GetBarsRequestMessage longer = Request("PTT", 5);
+            longer.ActualNumFwd = 2;
+            Assert.Null(manager.LookupLocalDB(longer));
+            Assert.Equal(5, longer.NumBack);
+            Assert.Equal(20, longer.NumFwd);
+        }
+
+        [Fact]
         public void AnUnregisteredSymbolIsNotStored()
         {
             Assert.Equal("", manager.StoreDB(Request("PTT"), Response()));
@@ -164,17 +189,20 @@ namespace Tests
             Assert.Equal("", manager.PreValidateLastEditTime(false));
             manager.LookupLocalDB(Request("PTT"));
             manager.StoreDB(Request("PTT"), Response());
+            manager.Dispose();
+            SQLiteManager reopened = new SQLiteManager();
 
-            ValidateLastEditRequestMessage validate = JsonConvert.DeserializeObject<ValidateLastEditRequestMessage>(manager.PreValidateLastEditTime(true));
+            string request = reopened.PreValidateLastEditTime(true);
+            Assert.Contains("\"PTT\":\"2024-05-01T00:00:00Z\"", request);
+            ValidateLastEditRequestMessage validate = JsonConvert.DeserializeObject<ValidateLastEditRequestMessage>(request);
             Assert.Equal("TimeSeries/ValidateLastEdit", validate.APIUrl);
             Assert.True(validate.Snapshot);
-            Assert.Equal(new DateTime(2024, 5, 1), Assert.Single(validate.LastEditOfSymbols, pair => pair.Key == "PTT").Value);
-            Assert.Contains("Symbols:1 ", manager.GetStatInfo("TSE"));
+            Assert.Contains("Symbols:1 ", reopened.GetStatInfo("TSE"));
 
-            validate.RequestId = "validate";
-            manager.HandleTSSResponse(JsonConvert.SerializeObject(validate), "{\"ClearSymbols\":[\"PTT\",\"PTT\"]}", true);
-            Assert.Equal("TSE Symbols:0 Timeframes:0 Files:1 Bars:0", manager.GetStatInfo("TSE"));
-            Assert.Equal("", manager.StoreDB(Request("PTT"), Response()));
+            reopened.HandleTSSResponse(request, "{\"ClearSymbols\":[\"PTT\",\"PTT\"]}", true);
+            Assert.Equal("TSE Symbols:0 Timeframes:0 Files:1 Bars:0", reopened.GetStatInfo("TSE"));
+            Assert.Equal("", reopened.StoreDB(Request("PTT"), Response()));
+            reopened.Dispose();
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Windows;
 using SelreVel.Core.API.Instruments;
 using SelreVel.Core.API.Main;
@@ -149,6 +151,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AChangedBarWindowIsAskedForAgainAndShownAtTheNextCalculate()
+        {
+            NodeWith("SETVFN", 5, -3, 2, 4, 6);
+            FundFlowForeign study = new FundFlowForeign();
+            StudyCache cache = FiveBarCache();
+            study.Calculate(cache);
+            Assert.Equal(new double[] { 5, -3, 2, 4, 6 }, study.Line.DataArray);
+
+            cache.BarWindow = new BarWindowState(DateTime.MaxValue, 2, 0);
+            cache.BarWindowChanged = true;
+            study.Calculate(cache);
+            study.Calculate(cache);
+            Assert.Equal(new[] { double.NaN, double.NaN, double.NaN, 4, 6 }, study.Line.DataArray);
+        }
+
+        [Fact]
         public void AnUnknownExtraSymbolGivesNoLine()
         {
             NodeWith("SETVFN", 1, 2);
@@ -194,6 +212,39 @@ namespace Tests
 
             Assert.Equal(new[] { 20, double.NaN, -5, 10, double.NaN }, study.Line.DataArray);
             Assert.Equal(ThemeColor.ThemedColor12, study.Line.Color);
+        }
+
+        static T SaveAndLoad<T>(T value)
+        {
+            DataContractSerializer serializer = new DataContractSerializer(typeof(T));
+            MemoryStream stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
+        }
+
+        [Fact]
+        public void StudiesTheirParametersAndLinesAreSavedAndLoaded()
+        {
+            StudyLine line = new StudyLine("Fast", 2, ThemeColor.ThemedColor16, PlotType.Histogram, DashStyles.Dash);
+            line.DataModel.DownColor = ThemeColor.ThemedColor13;
+            StudyLineModel model = SaveAndLoad(line).DataModel;
+            Assert.Equal("Fast", model.Label);
+            Assert.Equal(ThemeColor.ThemedColor16, model.Color);
+            Assert.Equal(ThemeColor.ThemedColor13, model.DownColor);
+            Assert.Equal(new double[] { 2, 2 }, model.Dashes);
+            Assert.Equal(PlotType.Histogram, model.PlotType);
+            Assert.Equal(2, model.Width);
+
+            GapSignalParameters parameters = SaveAndLoad(new GapSignalParameters { GapFill = true, UpLabel = "Up" });
+            Assert.True(parameters.GapFill);
+            Assert.Equal("Up", parameters.UpLabel);
+            Assert.Equal(ThemeColor.ThemedColor10, parameters.UpColor);
+            Assert.Equal(20, SaveAndLoad(new HerrickParameters { MultiplyingFactor = 20 }).MultiplyingFactor);
+            SaveAndLoad(new GapSignal());
+            SaveAndLoad(new HeikinAshiStudy());
+            SaveAndLoad(new HerrickPayoffIndex());
+            Assert.Equal(2, SaveAndLoad(new HerrickPayoffIndex().Lines).Count);
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using System.ComponentModel;
+using System.Runtime.Serialization;
 
 namespace SelreVel.Windows.Data
 {
+	[DataContract]
 	public class BindableObject : INotifyPropertyChanged
 	{
 		public event PropertyChangedEventHandler PropertyChanged;

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using SelreVel.Windows.Media;
 
 namespace SelreVel.Studies
@@ -5,6 +6,7 @@ namespace SelreVel.Studies
     /// <summary>
     /// Base class of studies drawn as candles: Open, High, Low and Close lines are Lines[0..3].
     /// </summary>
+    [DataContract]
     public abstract class CandleStudy : Study
     {
         protected CandleStudy()

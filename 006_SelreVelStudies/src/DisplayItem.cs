@@ -1,7 +1,9 @@
+using System.Runtime.Serialization;
 using SelreVel.Windows.Media;
 
 namespace SelreVel.Studies
 {
+    [DataContract]
     public class DisplayItem
     {
         public bool UseDisplayColor { get; set; }

@@ -1,8 +1,11 @@
+using System.Runtime.Serialization;
+
 namespace SelreVel.Studies
 {
     /// <summary>
     /// Base class of every study: its parameters, its lines and its calculation.
     /// </summary>
+    [DataContract]
     public abstract class Study
     {
         private StudyLineCollection lines = new StudyLineCollection();

@@ -1,9 +1,11 @@
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Windows;
 using SelreVel.Windows.Media;
 
 namespace SelreVel.Studies
 {
+    [DataContract]
     public class HorizontalLine : StudyLine
     {
         public HorizontalLine(string label, double value, ThemeColor color, DashStyle dashStyle)
@@ -15,6 +17,7 @@ namespace SelreVel.Studies
         public double Value { get; set; }
     }
 
+    [DataContract]
     public class TextLine : StudyLine
     {
         public TextLine(string label)
@@ -38,10 +41,12 @@ namespace SelreVel.Studies
         public VerticalAlignment VerticalAlignment { get; set; }
     }
 
+    [DataContract]
     public class DirectionLine : StudyLine
     {
     }
 
+    [DataContract]
     public class TicLine : StudyLine
     {
     }

@@ -1,9 +1,13 @@
+using System.Runtime.Serialization;
+
 namespace SelreVel.Studies
 {
+    [DataContract]
     public abstract class StudyParameters
     {
         public abstract string GetParamValueLabel();
 
+        [DataMember]
         public virtual bool GapFill { get; set; }
 
         public virtual int Delay

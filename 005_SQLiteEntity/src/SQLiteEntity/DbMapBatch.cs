@@ -45,6 +45,15 @@ namespace SQLiteEntity
             _symbols = _dbConnection.Table<SymbolEntity>().ToDictionary(item => item.EncryptSymbol);
             _symbolInfos = _dbConnection.Table<SymbolInfoEntity>().ToDictionary(item => item.SymbolInfoKey);
             _files = _dbConnection.Table<FileEntity>().ToDictionary(item => item.FileId);
+            // the map's times are UTC; sqlite-net reads their ticks back with no kind
+            foreach (SymbolEntity item in _symbols.Values)
+                item.LastEdited = DateTime.SpecifyKind(item.LastEdited, DateTimeKind.Utc);
+            foreach (SymbolInfoEntity item in _symbolInfos.Values)
+            {
+                item.LastLookUped = DateTime.SpecifyKind(item.LastLookUped, DateTimeKind.Utc);
+                item.LastInserted = DateTime.SpecifyKind(item.LastInserted, DateTimeKind.Utc);
+                item.LastTimeUpdate = DateTime.SpecifyKind(item.LastTimeUpdate, DateTimeKind.Utc);
+            }
             _nextSymbolId = _symbols.Count == 0 ? 1 : _symbols.Values.Max(item => item.SymbolId) + 1;
 
             _batchThread = new Thread(ProcessBatchThread);

@@ -6,7 +6,7 @@ namespace SQLiteEntity
 {
     /// <summary>
     /// Bars looked up in the local cache, one series for each bar field, by time: the time gaps
-    /// and bars back, then the forward times. Gap and forward slots hold NaN.
+    /// and bars back, in which gap slots hold NaN. The forward times only extend TimeSeries.
     /// </summary>
     public class DbStudyCache
     {
@@ -26,7 +26,7 @@ namespace SQLiteEntity
 
         public DbStudyCache(List<BarEntity> bars, List<DateEntity> timeGaps, List<DateEntity> fwdGaps, int actualNumBack, int barCount, bool delay, bool snapshot)
         {
-            IEnumerable<BarEntity> gaps = timeGaps.Concat(fwdGaps).Select(gap => new BarEntity { BarDateTime = gap.BarDateTime });
+            IEnumerable<BarEntity> gaps = timeGaps.Select(gap => new BarEntity { BarDateTime = gap.BarDateTime });
             foreach (BarEntity bar in bars.Concat(gaps).OrderBy(item => item.BarDateTime))
             {
                 TimeSeries.Add(DbUtilities.ToDateTime(bar.BarDateTime));
@@ -41,6 +41,7 @@ namespace SQLiteEntity
                 ValueSeries.Add(bar.Value ?? double.NaN);
                 OpenInterestSeries.Add(bar.OpenInterest ?? double.NaN);
             }
+            TimeSeries.AddRange(fwdGaps.Select(gap => DbUtilities.ToDateTime(gap.BarDateTime)).OrderBy(time => time));
             DbBarCount = barCount;
         }
     }

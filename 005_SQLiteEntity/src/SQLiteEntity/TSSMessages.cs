@@ -59,7 +59,7 @@ namespace SQLiteEntity
     /// </summary>
     public class TSSRequestMessage
     {
-        public string RequestId;
+        public string RequestId = Guid.NewGuid().ToString();
         public string APIUrl;
     }
 

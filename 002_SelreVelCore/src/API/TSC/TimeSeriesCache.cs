@@ -31,13 +31,39 @@ namespace SelreVel.Core.API.TSC
 			this.barQueue = barQueue;
 		}
 
-		public BarWidthVal BarWidth { get; set; }
+		private BarWidthVal barWidth;
+		private DataRules dataRules;
 
-		public DataRules TSCDataRules { get; set; }
+		public BarWidthVal BarWidth
+		{
+			get { return barWidth; }
+			set { barWidth = value; RequestWatched(); }
+		}
+
+		public DataRules TSCDataRules
+		{
+			get { return dataRules; }
+			set { dataRules = value; RequestWatched(); }
+		}
 
 		public void SetBarWindow(DateTime refBarTime, int barsBack, int barsForward)
 		{
 			barWindow = new BarWindowState(refBarTime, barsBack, barsForward);
+			RequestWatched();
+		}
+
+		/// <summary>
+		/// Asks the dot-node again for each watched instrument, after a change of the bars wanted.
+		/// </summary>
+		private void RequestWatched()
+		{
+			IInstrument[] insts;
+			lock (watched)
+			{
+				insts = instruments.Values.ToArray();
+			}
+			foreach (IInstrument inst in insts)
+				barQueue.Enqueue(() => Request(inst, false));
 		}
 
 		public void StartWatching(IInstrument[] insts, TSCDescriptor[] descriptors)
