@@ -42,6 +42,8 @@ namespace Tests
             Assert.Equal(night, RoundTrip(night));
             DataRules plain = new DataRules(true, false, true, false);
             Assert.Equal(plain, RoundTrip(plain));
+            Assert.Equal(day, RoundTrip(day));
+            Assert.Contains(new DataRules(true, true, false, false, DataRules.SessionFlags.DAY_SESSION, new OpenCloseTime(930, 1630, 7), 5), new HashSet<DataRules> { day });
         }
 
         [Fact]
@@ -84,6 +86,7 @@ namespace Tests
             Assert.Null(update.BuyVolumeSeries);
             Assert.Null(update.LowSeries);
             Assert.Equal(1, update.CurBar);
+            Assert.Equal(4, new InstUpdate(ptt, 4, false, null).CurBar);
             Assert.False(update.NewBarAdded);
             Assert.Equal("DoubleVals[0]=12 DoubleVals[1]=13 ", update.SeriesUpdates[TSCDescriptor.LAST].DumpPrices());
             Assert.Equal(new[] { day.AddDays(1), day.AddDays(2) }, received[0].TimeArray);
@@ -109,6 +112,10 @@ namespace Tests
                 order.Add("first");
             });
             Assert.Equal(new[] { "first", "second" }, order);
+
+            Assert.Throws<InvalidOperationException>(() => queue.Enqueue(() => throw new InvalidOperationException()));
+            queue.Enqueue(() => order.Add("after a failure"));
+            Assert.Equal("after a failure", order[2]);
         }
     }
 }

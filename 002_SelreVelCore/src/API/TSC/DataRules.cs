@@ -208,7 +208,7 @@ namespace SelreVel.Core.API.TSC
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return HashCode.Combine(GapFill, NoGap, AllData, AllTimes, IncludedSessions, UserSession, CacheBar);
         }
 
         public override string ToString()
@@ -244,6 +244,8 @@ namespace SelreVel.Core.API.TSC
                 {
                     reader.Read();
                 }
+                if (reader.IsStartElement("CacheBar"))
+                    cacheBar = reader.ReadElementContentAsInt();
                 reader.ReadEndElement();
             }
             catch
@@ -271,6 +273,7 @@ namespace SelreVel.Core.API.TSC
                 userSession.WriteXml(writer);
             }
             writer.WriteEndElement();
+            writer.WriteElementString("CacheBar", System.Xml.XmlConvert.ToString(cacheBar));
         }
         #endregion //IXmlSerializable
 

@@ -223,7 +223,7 @@ namespace SelreVel.Core.API.TSC
 				if(min != Int32.MaxValue)
 					return min;
 				else
-					return Int32.MinValue;
+					return curBar;
 			}
 		}
 

@@ -35,7 +35,16 @@ namespace SelreVel.Core.API.Util
 					}
 					next = requests.Dequeue();
 				}
-				next();
+				try
+				{
+					next();
+				}
+				catch
+				{
+					lock (requests)
+						handling = false;
+					throw;
+				}
 			}
 		}
 	}
