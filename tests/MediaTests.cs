@@ -17,6 +17,8 @@ namespace Tests
         {
             Assert.Equal(Color.Argb(255, 222, 184, 135), NamedColors.BurlyWood);
             Assert.Equal(Color.Rgb(255, 0, 0), NamedColors.Red);
+            Assert.Equal(Color.Rgb(0, 128, 0), NamedColors.Green);
+            Assert.Equal(Color.Rgb(106, 90, 205), NamedColors.SlateBlue);
 
             Theme theme = new Theme();
             Assert.Equal(208, theme.Colors.Colors.Distinct().Count());

@@ -189,7 +189,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color DarkViolet
 		{
-			get { return FromArgb(255, 140, 0, 211); }
+			get { return FromArgb(255, 148, 0, 211); }
 		}
 
 		public static Android.Graphics.Color DeepPink
@@ -259,7 +259,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color Green
 		{
-			get { return FromArgb(255, 0, 255, 0); }
+			get { return FromArgb(255, 0, 128, 0); }
 		}
 
 		public static Android.Graphics.Color GreenYellow
@@ -454,7 +454,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color MidnightBlue
 		{
-			get { return FromArgb(255, 24, 24, 112); }
+			get { return FromArgb(255, 25, 25, 112); }
 		}
 
 		public static Android.Graphics.Color MintCream
@@ -594,7 +594,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color Salmon
 		{
-			get { return FromArgb(255, 255, 128, 114); }
+			get { return FromArgb(255, 250, 128, 114); }
 		}
 
 		public static Android.Graphics.Color SandyBrown
@@ -629,7 +629,7 @@ namespace SelreVel.Windows.Media
 
 		public static Android.Graphics.Color SlateBlue
 		{
-			get { return FromArgb(255, 112, 128, 144); }
+			get { return FromArgb(255, 106, 90, 205); }
 		}
 
 		public static Android.Graphics.Color SlateGray
