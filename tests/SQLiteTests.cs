@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -72,6 +73,19 @@ namespace Tests
             Assert.Equal(new[] { 1000d, 2000, 3000 }, cache.VolumeSeries);
             Assert.Equal(new DateTime(2024, 5, 15, 9, 0, 0), cache.LastTimeUpdate);
 
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                GetBarsRequestMessage midMinute = Request("PTT");
+                midMinute.ActualRefDate = Day.AddDays(2).AddSeconds(30);
+                Assert.Equal(new[] { 11d, 12, 13 }, manager.LookupLocalDB(midMinute).CloseSeries);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
             GetBarsRequestMessage startEnd = Request("PTT", 2);
             startEnd.RequestType = RequestTypeEnum.StartEnd;
             startEnd.StartDate = Day;
@@ -121,12 +135,35 @@ namespace Tests
             lastTimeUpdate.SetTSEExtendBar(request, cache);
             Assert.Equal(Day.AddDays(2), lastTimeUpdate.GetTSEExtendBar().BarDateTime);
             Assert.Equal(3000, lastTimeUpdate.GetTSEExtendBar().Volume);
+            cache.BuyVolumeSeries = null;
+            lastTimeUpdate.SetTSEExtendBar(request, cache);
+            Assert.Equal(3000, lastTimeUpdate.GetTSEExtendBar().Volume);
 
             GetBarsRequestMessage longer = Request("PTT", 5);
             longer.ActualNumFwd = 2;
             Assert.Null(manager.LookupLocalDB(longer));
             Assert.Equal(5, longer.NumBack);
             Assert.Equal(20, longer.NumFwd);
+        }
+
+        [Fact]
+        public void ABatchWritesAfterAFailedCommandAndFinishesItsWriteBeforeClosing()
+        {
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, "batch.db");
+            DbBatch batch = new DbBatch(path, 99);
+            DbCommands bad = new DbCommands();
+            bad.Commands.Add("delete from NOSUCHTABLE;");
+            batch.EnqueueItem(1, null, null, bad, BatchState.Execute);
+            batch.EnqueueItem(1, new List<BarEntity> { new BarEntity { SymbolId = 1, BarWidthType = 1, BarDateTime = 1, Close = 1 } }, new List<DateEntity>(), null);
+            while (!batch.IsComplete()) ;
+            Assert.Equal(1, batch.DbConnection.Table<BarEntity>().Count());
+
+            batch.EnqueueItem(1, Enumerable.Range(2, 20000).Select(i => new BarEntity { SymbolId = 1, BarWidthType = 1, BarDateTime = i, Close = i }).ToList(), new List<DateEntity>(), null);
+            while (!batch.DbConnection.IsInTransaction && !batch.IsComplete()) ;
+            batch.Dispose();
+            using (SQLite.SQLiteConnection conn = new SQLite.SQLiteConnection(path))
+                Assert.Equal(20001, conn.Table<BarEntity>().Count());
         }
 
         [Fact]

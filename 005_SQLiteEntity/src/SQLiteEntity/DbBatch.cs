@@ -74,7 +74,7 @@ namespace SQLiteEntity
                 DbBatchContext dbCtx = null;
                 while (true)
                 {
-                    bool dequeued = _itemQueue.TryDequeue(out dbCtx);
+                    bool dequeued = _itemQueue.TryPeek(out dbCtx);
                     if (!dequeued || !_runningBatch)
                         break;
                     else
@@ -87,6 +87,7 @@ namespace SQLiteEntity
                             Delete();
                         else if (dbCtx.State == BatchState.Execute)
                             Execute(dbCtx);
+                        _itemQueue.TryDequeue(out dbCtx);
                     }
                 }
 
@@ -166,6 +167,7 @@ namespace SQLiteEntity
             catch(Exception exp)
             {
                 Console.WriteLine("[DbBatch] RemoveItem error:{0}", exp.Message);
+                _dbConnection.Rollback();
                 ret = false;
             }
             return ret;
@@ -211,6 +213,7 @@ namespace SQLiteEntity
             {
                 ret = false;
                 Console.WriteLine("[DbBatch] Execute error:{0}", exp.Message);
+                _dbConnection.Rollback();
             }
             return ret;
         }
@@ -219,7 +222,8 @@ namespace SQLiteEntity
         {
             _runningBatch = false;
             _batchEvent.Set();
-            Thread.Sleep(50);
+            if (Thread.CurrentThread != _batchThread)
+                _batchThread.Join();
             _dbConnection.Close();
         }
     }

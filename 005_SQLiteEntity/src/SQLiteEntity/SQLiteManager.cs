@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using SQLite;
@@ -168,7 +169,7 @@ namespace SQLiteEntity
                             if (getBarsReq.ActualNumBack < MIN_BARS_ON_PHONE)
                             {
                                 getBarsReq.NumBack = getBarsReq.ActualNumBack;
-                                getBarsReq.NumFwd = isDelayedReq ? TSE_REQ_BAR_FWD : TSE_REQ_BAR_FWD_DELAY;
+                                getBarsReq.NumFwd = isDelayedReq ? TSE_REQ_BAR_FWD_DELAY : TSE_REQ_BAR_FWD;
                             }
                             else
                             {
@@ -369,7 +370,7 @@ namespace SQLiteEntity
 
                 var dbConn = _dbMapBatch.GetDbBatch(dbPath, sEntity.FileId).DbConnection;
                 List<DateEntity> dates = dbConn.Query<DateEntity>(
-                    string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} limit {7};",
+                    string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} limit {7};",
                     _aliasDateEntity.Table, _aliasDateEntity.Columns["SymbolId"], sEntity.SymbolId, _aliasDateEntity.Columns["BarWidthType"], wTypeByte, _aliasDateEntity.Columns["BarDateTime"], refTotalMins, actualNumFwd));
                 if (dates != null && dates.Count > 0)
                 {
@@ -568,7 +569,7 @@ namespace SQLiteEntity
                         if (!getBarsReq.DataFillGap)
                         {
                             bars = dbConn.Query<BarEntity>(
-                                string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} <= {7} and {8} order by {5} desc limit {6};",
+                                string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} <= {7} and {8} order by {5} desc limit {6};",
                                 _aliasBarEntity.Table, _aliasBarEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasBarEntity.Columns["BarWidthType"], wTypeByte,
                                 _aliasBarEntity.Columns["BarDateTime"], getBarsReq.ActualNumBack,
                                 refTotalMins, _aliasBarEntity.Columns["Close"] + " is NOT null"
@@ -578,7 +579,7 @@ namespace SQLiteEntity
                         else
                         {
                             List<DateEntity> dates = dbConn.Query<DateEntity>(
-                                string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} <= {6} order by {5} desc limit {7};",
+                                string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} <= {6} order by {5} desc limit {7};",
                                 _aliasDateEntity.Table, _aliasDateEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasDateEntity.Columns["BarWidthType"], wTypeByte,
                                 _aliasDateEntity.Columns["BarDateTime"], refTotalMins, getBarsReq.ActualNumBack
                                 ));
@@ -586,7 +587,7 @@ namespace SQLiteEntity
                             if (dates.Count == getBarsReq.ActualNumBack)
                             {
                                 bars = dbConn.Query<BarEntity>(
-                                    string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} and {5} <= {7} and {8} order by {5} desc;",
+                                    string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} and {5} <= {7} and {8} order by {5} desc;",
                                     _aliasBarEntity.Table, _aliasBarEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasBarEntity.Columns["BarWidthType"], wTypeByte,
                                     _aliasBarEntity.Columns["BarDateTime"], dates.Last().BarDateTime, dates.First().BarDateTime, _aliasBarEntity.Columns["Close"] + " is NOT null"
                                     ));
@@ -632,7 +633,7 @@ namespace SQLiteEntity
                         double startTime = DbUtilities.TotalMinutesFrom1900(getBarsReq.StartDate.ToUniversalTime());
                         double endTime = DbUtilities.TotalMinutesFrom1900(getBarsReq.EndDate.ToUniversalTime());
                         bars = dbConn.Query<BarEntity>(
-                            string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} and {5} <= {7};",
+                            string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} >= {6} and {5} <= {7};",
                             _aliasBarEntity.Table, _aliasBarEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasBarEntity.Columns["BarWidthType"], wTypeByte,
                             _aliasBarEntity.Columns["BarDateTime"], startTime, endTime));
                     }
@@ -642,7 +643,7 @@ namespace SQLiteEntity
                         double refTime = bars.Count > 0 ? bars.First().BarDateTime : DbUtilities.TotalMinutesFrom1900(DateTime.UtcNow);
                         int lack = getBarsReq.ActualNumBack - bars.Count;
                         timeGaps = dbConn.Query<DateEntity>(
-                            string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} < {6} order by {5} desc limit {7};",
+                            string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} < {6} order by {5} desc limit {7};",
                             _aliasDateEntity.Table, _aliasDateEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasDateEntity.Columns["BarWidthType"], wTypeByte,
                             _aliasDateEntity.Columns["BarDateTime"], refTime, lack
                             ));
@@ -665,7 +666,7 @@ namespace SQLiteEntity
                                     AdjustDateTime((DbBarType)getBarsReq.BarType, getBarsReq.BarWidth, getBarsReq.RefDate));
                             }
                             fwdGaps = dbConn.Query<DateEntity>(
-                                string.Format("select * from {0} where {1} = {2} and {3} = {4} and {5} > {6} limit {7};",
+                                string.Format(CultureInfo.InvariantCulture, "select * from {0} where {1} = {2} and {3} = {4} and {5} > {6} limit {7};",
                                 _aliasDateEntity.Table, _aliasDateEntity.Columns["SymbolId"], symbolEntity.SymbolId, _aliasDateEntity.Columns["BarWidthType"], wTypeByte,
                                 _aliasDateEntity.Columns["BarDateTime"], lastTime, getBarsReq.ActualNumFwd));
                         }
@@ -789,8 +790,15 @@ namespace SQLiteEntity
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
+                    Console.WriteLine("[SQLiteManager] HandleTSSResponse error:{0}", e.Message);
+                    if (_watcher.ContainsKey(rqstMessage.RequestId))
+                    {
+                        _watcher[rqstMessage.RequestId].Success = false;
+                        _responseDelegate(rqstMessage, _watcher[rqstMessage.RequestId]);
+                        _watcher.Remove(rqstMessage.RequestId);
+                    }
                 }
             }
         }
@@ -891,13 +899,13 @@ namespace SQLiteEntity
                     {
                         DbCommands dbCommands = new DbCommands();
                         dbCommands.Commands.Add(
-                            string.Format("delete from {0} where {1} = {2} and {3} = {4} and {5} < {6};",
+                            string.Format(CultureInfo.InvariantCulture, "delete from {0} where {1} = {2} and {3} = {4} and {5} < {6};",
                             _aliasBarEntity.Table, _aliasBarEntity.Columns["SymbolId"], symbolEntity.SymbolId,
                             _aliasBarEntity.Columns["BarWidthType"], barWidthTypeByte,
                             _aliasBarEntity.Columns["BarDateTime"], barEntity.Last().BarDateTime));
 
                         dbCommands.Commands.Add(
-                            String.Format("delete from {0} where {1} = {2} and {3} = {4} and {5} < {6};",
+                            String.Format(CultureInfo.InvariantCulture, "delete from {0} where {1} = {2} and {3} = {4} and {5} < {6};",
                             _aliasDateEntity.Table, _aliasDateEntity.Columns["SymbolId"], symbolEntity.SymbolId,
                             _aliasDateEntity.Columns["BarWidthType"], barWidthTypeByte,
                             _aliasDateEntity.Columns["BarDateTime"], barEntity.Last().BarDateTime));

@@ -49,7 +49,7 @@ namespace SelreVel.SQLiteEntity.Message
             tseBar.BarWidthType = getBarsReq.BarType;
             tseBar.BarWidthVal = getBarsReq.BarWidth;
             tseBar.LastTimeUpdate = dbStudyCache.LastTimeUpdate;
-            if (dbStudyCache.TimeSeries != null && (dbStudyCache.BuyVolumeSeries.Count > 0 && dbStudyCache.BuyVolumeSeries.Count == dbStudyCache.SellVolumeSeries.Count))
+            if (dbStudyCache.TimeSeries != null && dbStudyCache.BuyVolumeSeries != null && dbStudyCache.SellVolumeSeries != null && (dbStudyCache.BuyVolumeSeries.Count > 0 && dbStudyCache.BuyVolumeSeries.Count == dbStudyCache.SellVolumeSeries.Count))
             {
                 tseBar.BarDateTime = dbStudyCache.TimeSeries[dbStudyCache.BuyVolumeSeries.Count - 1];
             }
