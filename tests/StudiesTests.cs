@@ -112,7 +112,7 @@ namespace Tests
 
             Assert.True(double.IsNaN(study.Line.DataArray[0]));
             Assert.Equal(48d / 11, study.Line.DataArray[1], 10);
-            Assert.Equal(-73.2 / 11, study.Line.DataArray[2], 10);
+            Assert.Equal((48d / 11 + (-300000d / 11 - 48d / 11) * 10) / 100000, study.Line.DataArray[2], 10);
             Assert.Equal(ThemeColor.ThemedColor13, study.Line.Color);
 
             cache.OpenInterestSeries = null;
@@ -143,6 +143,10 @@ namespace Tests
                 Assert.Equal(new[] { 5, -3, 2, 4, double.NaN }, study.Line.DataArray);
                 Assert.Equal(ThemeColor.ThemedColor12, study.Line.Color);
                 Assert.Equal(pair.Value, ((StudyMultipleTSCParameters)study.Parameters).ExtraSymbol);
+                TimeSeriesCache tsc = study.TSC;
+                study.TSCs = new List<TimeSeriesCache>();
+                study.TSC = tsc;
+                Assert.Same(tsc, Assert.Single(study.TSCs));
 
                 node.AddBar(pair.Value, Day.AddDays(4), -7, -7, -7, -7, 0, 0);
                 Assert.Equal(-7, study.Line.DataArray[4]);
@@ -254,10 +258,17 @@ namespace Tests
             Assert.Equal("HPI", new StudyDescriptionAttribute("Hpi").Description);
             Assert.Equal("No such text", new StudyDescriptionAttribute("No such text").Description);
 
+            study.Lines[0].AddAltColor(StudyLineModel.AltColorType.COLOR_UP);
             StudyLineCollection copy = study.Lines.Copy();
             copy[0].Label = "Copied";
             Assert.Equal("HPI", study.Lines[0].Label);
             Assert.IsType<HorizontalLine>(copy[1]);
+            copy[0].AddAltColor(StudyLineModel.AltColorType.COLOR_DOWN);
+            copy[0].DataModel.DashOffset = 3;
+            Assert.Single(study.Lines[0].AltColors);
+            Assert.Equal(0, study.Lines[0].DataModel.DashStyle.Offset);
+            Assert.True(study.Lines[0].IsVisible && study.Lines[0].DataModel.IsVisible);
+            Assert.False(new StudyLine("Hidden", 1, ThemeColor.NONE, PlotType.NotDrawn).IsVisible);
             StudyLineCollection clone = study.Lines.Clone();
             clone[0].Label = "Shared";
             Assert.Equal("Shared", study.Lines[0].Label);

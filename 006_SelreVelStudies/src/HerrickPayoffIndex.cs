@@ -72,7 +72,7 @@ namespace SelreVel.Studies
                                 curTick = (curClosePrice - preClosePrice) * iFactor * (volume) * (1 - Math.Abs(curOpenInt - preOpenInt) / (OIDiv));//Current Value
 
                             hpi = (preInit + (curTick - preInit) * iMultiple) / 100000;
-                            preInit = curTick;
+                            preInit = hpi;
                         }
                         else
                         {

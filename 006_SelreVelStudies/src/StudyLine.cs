@@ -135,7 +135,7 @@ namespace SelreVel.Studies
             get { return data; }
             set
             {
-                if (data != null)
+                if (data != null && data != value)
                 {
                     data.Clear();
                 }
@@ -290,7 +290,7 @@ namespace SelreVel.Studies
 
         public bool IsVisible
         {
-            get { return (model.PlotType == PlotType.NotDrawn); }
+            get { return (model.PlotType != PlotType.NotDrawn); }
         }
 
 		public override string ToString()

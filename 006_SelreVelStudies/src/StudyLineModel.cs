@@ -52,6 +52,21 @@ namespace SelreVel.Studies
                 model.currentLabel = String.Copy(currentLabel);
             }
 
+            if (altColors != null)
+            {
+                model.altColors = new List<AltColorType>(altColors);
+            }
+
+            if (dashes != null)
+            {
+                model.dashes = (double[])dashes.Clone();
+            }
+
+            if (dashStyle != null)
+            {
+                model.dashStyle = new DashStyle { Dashes = new List<double>(dashStyle.Dashes), Offset = dashStyle.Offset };
+            }
+
             return model;
         }
 
@@ -285,6 +300,6 @@ namespace SelreVel.Studies
         public bool IsDots { get { return (plotType == PlotType.Dots); } }
         public bool IsHistogram { get { return (plotType == PlotType.Histogram); } }
         public bool IsLine { get { return (plotType == PlotType.Line); } }
-        public bool IsVisible { get { return (plotType == PlotType.NotDrawn); } }
+        public bool IsVisible { get { return (plotType != PlotType.NotDrawn); } }
     }
 }

@@ -77,6 +77,10 @@ namespace SelreVel.Studies
                     tscs = new List<TimeSeriesCache>();
                     tscs.Add(value);
                 }
+                else if ( tscs.Count == 0 )
+                {
+                    tscs.Add(value);
+                }
                 else
                 {
                     TSCs[0] = value;
