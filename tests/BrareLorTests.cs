@@ -45,6 +45,8 @@ namespace Tests
             Dictionary<string, string> values = JSONTools.JSONToObjectNoType("{\"Symbol\":\"PTT\",\"Last\":\"34.5\"}", ref error);
             Assert.Equal("PTT", values["Symbol"]);
             Assert.Equal("34.5", values["Last"]);
+            Assert.Null(JSONTools.JSONToObjectNoType("{\"Quote\":{\"Last\":1}}", ref error));
+            Assert.StartsWith("JSONToObjectNoType:", error);
         }
 
         [Fact]

@@ -76,10 +76,19 @@ namespace BrareLor
 
         public static Dictionary<string, string> JSONToObjectNoType( string json, ref string strError)
         {         
+            try
+            {
         	JObject jsObject = JObject.Parse(json); // Linq to Json JObject
         	Dictionary<string, string> dicInfo = ((JToken)jsObject).ToObject<Dictionary<string, string>>();
         
         	return dicInfo;
+            }
+            catch (Exception e)
+            {
+                strError = String.Format("JSONToObjectNoType: {0}", e.ToString());
+            }
+
+            return null;
         }
     }
     
