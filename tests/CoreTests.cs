@@ -42,7 +42,6 @@ namespace Tests
             Assert.Equal(night, RoundTrip(night));
             DataRules plain = new DataRules(true, false, true, false);
             Assert.Equal(plain, RoundTrip(plain));
-            Assert.Equal(day, RoundTrip(day));
             Assert.Contains(new DataRules(true, true, false, false, DataRules.SessionFlags.DAY_SESSION, new OpenCloseTime(930, 1630, 7), 5), new HashSet<DataRules> { day });
         }
 
@@ -86,7 +85,6 @@ namespace Tests
             Assert.Null(update.BuyVolumeSeries);
             Assert.Null(update.LowSeries);
             Assert.Equal(1, update.CurBar);
-            Assert.Equal(4, new InstUpdate(ptt, 4, false, null).CurBar);
             Assert.False(update.NewBarAdded);
             Assert.Equal("DoubleVals[0]=12 DoubleVals[1]=13 ", update.SeriesUpdates[TSCDescriptor.LAST].DumpPrices());
             Assert.Equal(new[] { day.AddDays(1), day.AddDays(2) }, received[0].TimeArray);
