@@ -62,10 +62,8 @@ namespace SelreVel.Studies
                 model.dashes = (double[])dashes.Clone();
             }
 
-            if (dashStyle != null)
-            {
-                model.dashStyle = new DashStyle { Dashes = new List<double>(dashStyle.Dashes), Offset = dashStyle.Offset };
-            }
+            // the copy builds its own dash style from its dashes and offset, as the DashStyle getter does
+            model.dashStyle = null;
 
             return model;
         }
