@@ -74,8 +74,8 @@ namespace SQLiteEntity
                 DbBatchContext dbCtx = null;
                 while (true)
                 {
-                    bool dequeued = _itemQueue.TryPeek(out dbCtx);
-                    if (!dequeued || !_runningBatch)
+                    bool peeked = _itemQueue.TryPeek(out dbCtx);
+                    if (!peeked || !_runningBatch)
                         break;
                     else
                     {
@@ -194,14 +194,13 @@ namespace SQLiteEntity
             bool ret = true;
             try
             {
-                int symbolId = dbCtx.SymbolID;
                 if (dbCtx.Closure != null)
                 {
                     DbCommands commands = dbCtx.Closure as DbCommands;
                     _dbConnection.BeginTransaction();
                     foreach (string command in commands.Commands)
                     {
-                        var ret1 = _dbConnection.ExecuteScalar<int>(command);
+                        _dbConnection.ExecuteScalar<int>(command);
                     }
                     _dbConnection.SaveTransactionPoint();
                     _dbConnection.Commit();

@@ -50,7 +50,7 @@ namespace SQLiteEntity
                 item.LastEdited = DateTime.SpecifyKind(item.LastEdited, DateTimeKind.Utc);
             foreach (SymbolInfoEntity item in _symbolInfos.Values)
             {
-                item.LastLookUped = DateTime.SpecifyKind(item.LastLookUped, DateTimeKind.Utc);
+                item.LastLookedUp = DateTime.SpecifyKind(item.LastLookedUp, DateTimeKind.Utc);
                 item.LastInserted = DateTime.SpecifyKind(item.LastInserted, DateTimeKind.Utc);
                 item.LastTimeUpdate = DateTime.SpecifyKind(item.LastTimeUpdate, DateTimeKind.Utc);
             }
@@ -140,7 +140,7 @@ namespace SQLiteEntity
                 SymbolInfoKey = DbUtilities.GetSymbolInfoEntityKey(symbolEntity.SymbolId, barWidthType),
                 SymbolId = symbolEntity.SymbolId,
                 EncryptSymbol = symbolEntity.EncryptSymbol,
-                LastLookUped = DateTime.UtcNow
+                LastLookedUp = DateTime.UtcNow
             };
             lock (_symbols)
             {
@@ -234,7 +234,7 @@ namespace SQLiteEntity
 
         private DateTime LastLookUpOf(int symbolId)
         {
-            return _symbolInfos.Values.Where(item => item.SymbolId == symbolId).Select(item => item.LastLookUped).DefaultIfEmpty().Max();
+            return _symbolInfos.Values.Where(item => item.SymbolId == symbolId).Select(item => item.LastLookedUp).DefaultIfEmpty().Max();
         }
 
         private void RemoveSymbol(SymbolEntity entity)

@@ -1,7 +1,4 @@
-using SQLite;
-using SQLiteEntity;
 using SQLiteEntity.Models;
-using System.Collections.Concurrent;
 
 namespace SQLiteEntity
 {

@@ -73,7 +73,7 @@ namespace SQLiteEntity
                 _dbFolder = Path.Combine(APP_DATA_PATH, DATABASE_FOLDER);
                 if (!Directory.Exists(_dbFolder))
                     Directory.CreateDirectory(_dbFolder);
-                _dbMapBatch = new DbMapBatch(_dbFolder, MAX_SYMBOLS_IN_FILE, MAX_SYMBOLS_IN_CACHE); ;
+                _dbMapBatch = new DbMapBatch(_dbFolder, MAX_SYMBOLS_IN_FILE, MAX_SYMBOLS_IN_CACHE);
 
                 _tssResponse = new ConcurrentDictionary<string, string>();
                 _watcher = new ConcurrentDictionary<string, WatcherDbInfo>();
@@ -181,7 +181,7 @@ namespace SQLiteEntity
                         }
                         else
                         {
-                            DbBarType barType = (DbBarType)(getBarsReq.BarType);
+                            DbBarType barType = (DbBarType)getBarsReq.BarType;
                             getBarsReq.UpdateType = GetBarsUpdateType.REPLACE;
                             DateTime requestDate = AdjustDateTime(barType, getBarsReq.BarWidth, getBarsReq.ActualRefDate);
                             DateTime lastInsDate = AdjustDateTime(barType, getBarsReq.BarWidth, sInfo.LastInserted);
@@ -194,12 +194,11 @@ namespace SQLiteEntity
                                 // Check from last inserted time exist in db or not.
                                 if (studyCache.TimeSeries.Where(item => item >= lastInsDate && item <= requestDate).Count() != 0)
                                 {
-                                    Object object_barWidthType = (object)wTypeByte;
                                     DbBatch bb = _dbMapBatch.GetDbBatch(
                                         Path.Combine(_dbFolder, sEntity.FileId.ToString() + DATABASE_EXTENSION),
                                         sEntity.FileId);
                                     bb.EnqueueItem(
-                                        sEntity.SymbolId, null, null, object_barWidthType, BatchState.Remove);
+                                        sEntity.SymbolId, null, null, wTypeByte, BatchState.Remove);
                                     newBackCount = getBarsReq.ActualNumBack;
                                 }
                             }
@@ -232,7 +231,7 @@ namespace SQLiteEntity
             }
             if (studyCache != null)
             {
-                sInfo.LastLookUped = DateTime.UtcNow;
+                sInfo.LastLookedUp = DateTime.UtcNow;
                 _dbMapBatch.UpdateSymbolInfoEntity(sInfo);
             }
             if (studyCache == null)
@@ -249,8 +248,8 @@ namespace SQLiteEntity
         {
             if (refDateTime == DateTime.MinValue)
                 return refDateTime;
-            int delta, month, yearQuarter;
-            DateTime timeStart, end, start;
+            int delta, yearQuarter;
+            DateTime timeStart, end;
             switch (barType)
             {
                 case DbBarType.MINUTE:
@@ -328,7 +327,7 @@ namespace SQLiteEntity
                                 }
                                 if (stampLastLookup)
                                 {
-                                    sInfo.LastLookUped = DateTime.UtcNow;
+                                    sInfo.LastLookedUp = DateTime.UtcNow;
                                     toUpdate = true;
                                 }
                                 if (toUpdate)
@@ -444,7 +443,7 @@ namespace SQLiteEntity
                 infoEntity = _dbMapBatch.GetSymbolInfoEntity(symbolEntity.SymbolId, wTypeByte);
             }
             String dbPath = "";
-            //4 Open an existing database file if it exist already otherwise create one. Or use allcolated db.
+            //4 Open an existing database file if it exist already otherwise create one. Or use allocated db.
             if (symbolEntity != null && infoEntity != null)
             {
                 int symbolId = symbolEntity.SymbolId;
@@ -471,7 +470,7 @@ namespace SQLiteEntity
                             BuyVolume = bar.B,
                             SellVolume = bar.S,
                             ATOVolume = bar.A,
-                            Value = bar.VA.HasValue ? (double?)bar.VA.Value : null,
+                            Value = bar.VA,
                             OpenInterest = bar.OI
                         };
                         barEntity.Add(be);
@@ -494,8 +493,7 @@ namespace SQLiteEntity
 
                 DbBatch dbBatch = _dbMapBatch.GetDbBatch(dbPath, fileId);
                 bool needToWaitForComplete = true;
-                bool newLastEditTime = true;
-                newLastEditTime = getBarsReq.RefDate == getBarsReq.ActualRefDate;
+                bool newLastEditTime = getBarsReq.RefDate == getBarsReq.ActualRefDate;
                 if (symbolEntity.LastEdited != getBarsResp.LastEditTime && newLastEditTime)
                 {
                     bool first = symbolEntity.LastEdited == DateTime.MinValue;
@@ -733,9 +731,9 @@ namespace SQLiteEntity
                             GetBarsRequestMessage req = JsonConvert.DeserializeObject<GetBarsRequestMessage>(rqstData);
                             GetBarsResponseMessage msg = JsonConvert.DeserializeObject<GetBarsResponseMessage>(jsonContent);
                             req.ResponseTSSErrCode = (TSSErrCode)msg.ErrCode;
-                            TSSErrCode ErrCode = (TSSErrCode)msg.ErrCode;
-                            bool saveSuccess = ErrCode == TSSErrCode.SUCCESS;
-                            switch (ErrCode)
+                            TSSErrCode errCode = (TSSErrCode)msg.ErrCode;
+                            bool saveSuccess = errCode == TSSErrCode.SUCCESS;
+                            switch (errCode)
                             {
                                 case TSSErrCode.BAD_REQUEST:
                                 case TSSErrCode.BAD_USER:
@@ -869,11 +867,11 @@ namespace SQLiteEntity
                     SymbolInfoEntity sInfoEntity = _dbMapBatch.GetSymbolInfoEntity(sEntity.SymbolId, wTypeByte);
                     if (sInfoEntity != null && sInfoEntity.BarCount > MAX_BARS_IN_CACHE)
                     {
-                        int maxBarInDost = getBarReq.ActualNumBack > MAX_BARS_IN_CACHE ? getBarReq.ActualNumBack : MAX_BARS_IN_CACHE;
+                        int maxCacheBars = getBarReq.ActualNumBack > MAX_BARS_IN_CACHE ? getBarReq.ActualNumBack : MAX_BARS_IN_CACHE;
                         String dbName = sEntity.FileId.ToString() + DATABASE_EXTENSION;
                         String dbPath = Path.Combine(_dbFolder, dbName);
                         DbBatch dbBatch = _dbMapBatch.GetDbBatch(dbPath, sEntity.FileId);
-                        ClearExceedMaxBars(dbBatch, sEntity, wTypeByte, sInfoEntity, maxBarInDost);
+                        ClearExceedMaxBars(dbBatch, sEntity, wTypeByte, sInfoEntity, maxCacheBars);
                     }
                 }
             }

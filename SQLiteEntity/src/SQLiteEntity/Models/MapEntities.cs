@@ -54,7 +54,7 @@ namespace SQLiteEntity.Models
         public int BarCount { get; set; }
 
         [Column("LL")]
-        public DateTime LastLookUped { get; set; }
+        public DateTime LastLookedUp { get; set; }
 
         [Column("LI")]
         public DateTime LastInserted { get; set; }

@@ -15,10 +15,7 @@ namespace SelreVel.SQLiteEntity.Message
 
         public TSEExtendBar GetTSEExtendBar()
         {
-            if (TseBar == null)
-                return null;
-            else
-                return TseBar ;
+            return TseBar;
         }
 
         public void SetTSEExtendBar(GetBarsRequestMessage getBarsReq, GetBarsResponseMessage getBarsResp)
