@@ -22,11 +22,9 @@ namespace BrareLor
                     _microsoftDateFormatSettings = new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.All, DateFormatHandling = DateFormatHandling.MicrosoftDateFormat };
                 }
 
-                TypeNameHandling temp = TypeNameHandling.All;
                 if (!includeType)
                 {
                     _microsoftDateFormatSettings.TypeNameHandling = TypeNameHandling.None;
-                    temp = TypeNameHandling.None;
                 }
                 else
                 {
@@ -40,7 +38,7 @@ namespace BrareLor
                 {
                     JsonSerializer serializer = new JsonSerializer();
                     serializer.Formatting = Formatting.None;                    
-                    serializer.TypeNameHandling = temp;
+                    serializer.TypeNameHandling = _microsoftDateFormatSettings.TypeNameHandling;
                     serializer.DateFormatHandling = DateFormatHandling.MicrosoftDateFormat;
                     serializer.Serialize(jsonWriter, msg);
                     szJSON = sw.ToString();
@@ -63,8 +61,7 @@ namespace BrareLor
                     _szJSON = new MembaseJsonSerializer<BaseAspenMessage>(new DynamicContractResolver());
                 }
 
-                BaseAspenMessage message = _szJSON.FromJson<BaseAspenMessage>(json);
-                return message;
+                return _szJSON.FromJson<BaseAspenMessage>(json);
             }
             catch (Exception e)
             {
@@ -79,7 +76,7 @@ namespace BrareLor
             try
             {
         	JObject jsObject = JObject.Parse(json); // Linq to Json JObject
-        	Dictionary<string, string> dicInfo = ((JToken)jsObject).ToObject<Dictionary<string, string>>();
+        	Dictionary<string, string> dicInfo = jsObject.ToObject<Dictionary<string, string>>();
         
         	return dicInfo;
             }
@@ -104,7 +101,7 @@ namespace BrareLor
         {
             if (typeof(T).IsAssignableFrom(typeof(R)))
             {
-                Object obj = JsonConvert.DeserializeObject(json.ToString(), new JsonSerializerSettings() { ContractResolver = resolver, TypeNameHandling = TypeNameHandling.All, Binder = new MessageTypeBinder() });
+                Object obj = JsonConvert.DeserializeObject(json.ToString(), new JsonSerializerSettings() { ContractResolver = resolver, TypeNameHandling = TypeNameHandling.All, SerializationBinder = new MessageTypeBinder() });
                 return (R) obj;
             }
 
@@ -165,8 +162,7 @@ namespace BrareLor
 
         protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
         {
-            IList<JsonProperty> ps = base.CreateProperties(type, memberSerialization);
-            return ps;
+            return base.CreateProperties(type, memberSerialization);
         }
     }
 

@@ -76,7 +76,7 @@ namespace BrareLor
             set { m_dStopTime = value; }
         }
 
-        public Boolean OldDestFirst
+        public Boolean OldestFirst
         {
             get { return m_isOldestFirst; }
             set { m_isOldestFirst = value; }
