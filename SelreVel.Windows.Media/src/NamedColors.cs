@@ -42,7 +42,7 @@ namespace SelreVel.Windows.Media
 			get { return FromArgb(255, 0, 0, 0); }
 		}
 
-		public static Android.Graphics.Color BlancedAlmond
+		public static Android.Graphics.Color BlanchedAlmond
 		{
 			get { return FromArgb(255, 255, 235, 205); }
 		}

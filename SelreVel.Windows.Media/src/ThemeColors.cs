@@ -9,7 +9,7 @@ namespace SelreVel.Windows.Media
 	/// </summary>
 	public class ThemeColors : BindableObject
 	{
-		private const int Count = 208;
+		public const int Count = 208;
 
 		private Android.Graphics.Color[] colors = new Android.Graphics.Color[Count];
 

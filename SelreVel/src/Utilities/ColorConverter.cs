@@ -10,10 +10,10 @@ namespace SelreVel.Utilities
     public class ColorConverter
     {
         /// <summary>
-        /// Converts hex value to thmecolor
+        /// Converts hex value to ThemeColor
         /// </summary>
         /// <param name="hex">hex color value</param>
-        /// <returns>thmecolor</returns>
+        /// <returns>ThemeColor</returns>
         public static ThemeColor HexToThemeColor(string hex)
         {
             var color = HexToColor(hex);
@@ -24,8 +24,8 @@ namespace SelreVel.Utilities
                     break;
                 i++;
             }
-            if (i >= 208)
-                return (ThemeColor)(-1);
+            if (i >= ThemeColors.Count)
+                return ThemeColor.NONE;
             return (ThemeColor)i;
         }
 
@@ -55,9 +55,9 @@ namespace SelreVel.Utilities
         }
 
         /// <summary>
-        /// Converts TehmeColor to hex value
+        /// Converts ThemeColor to hex value
         /// </summary>
-        /// <param name="color">thmecolor</param>
+        /// <param name="color">ThemeColor</param>
         /// <returns>string hex value</returns>
         public static string ToHexColor(ThemeColor color)
         {
