@@ -8,13 +8,13 @@ namespace ZentaVio
 {
     public class SetMyScrollViewDisable : Activity, View.IOnTouchListener
     {
-        Activity _act;
-        ScrollView _SCView;
+        Activity _activity;
+        ScrollView _scrollView;
 
-        public SetMyScrollViewDisable(Activity act, ScrollView SCView)
+        public SetMyScrollViewDisable(Activity activity, ScrollView scrollView)
         {
-            _act = act;
-            _SCView = SCView;
+            _activity = activity;
+            _scrollView = scrollView;
         }
 
         public bool OnTouch(View view, MotionEvent e)

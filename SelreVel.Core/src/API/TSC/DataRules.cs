@@ -106,7 +106,7 @@ namespace SelreVel.Core.API.TSC
 		{
 			get
 			{
-				return noGap == true;
+				return noGap;
 			}
 		}
 
