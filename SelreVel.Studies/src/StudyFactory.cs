@@ -11,12 +11,11 @@ namespace SelreVel.Studies
         {
             if (_defaults.ContainsKey(type))
             {
-                return (_defaults[type]).Copy();
+                return _defaults[type].Copy();
             }
             else
             {
-                Object study = Activator.CreateInstance(type);
-                return study as Study;
+                return Activator.CreateInstance(type) as Study;
             }
         }
 
